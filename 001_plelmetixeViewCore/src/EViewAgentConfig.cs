@@ -14,6 +14,33 @@ public sealed class EViewApiErrorResponse
     public string Error { get; set; } = "";
 }
 
+/// <summary>
+/// The update API's manifest for one app kind, update type and platform.
+/// </summary>
+public sealed class EViewApiUpdateManifestResponse
+{
+    public bool Ok { get; set; }
+    public int UpdateType { get; set; }
+    public string Platform { get; set; } = "";
+    public DateTime ServerUtc { get; set; }
+    public DateTime GenerationUtc { get; set; }
+    public string NormalVersion { get; set; } = "";
+    public string BetaVersion { get; set; } = "";
+    public List<EViewApiUpdateFile> Files { get; set; } = new();
+}
+
+public sealed class EViewApiUpdateFile
+{
+    public long Id { get; set; }
+    public string AppKind { get; set; } = "";
+    public string FileName { get; set; } = "";
+    public string Version { get; set; } = "";
+    public string Sha256 { get; set; } = "";
+    public long SizeBytes { get; set; }
+    public string Signature { get; set; } = "";
+    public int UpdateType { get; set; }
+}
+
 ///<summary>
 /// eSettings.- przechowywuje wszelkie ustawienia
 /// </summary>
@@ -30,6 +57,9 @@ public class eSettings
     public static string pathSYS { get; set; } = @"c:\SYS";
     public static string location_elmetix_pl { get; set; } = @"c:\Program Files\elmetix.pl";
     public static string locationTemp { get; set; } = @"c:\Temp\eView";
+
+    // API
+    public static string urlUpdateAPI { get; set; } = "";
 }
 
 /// <summary>

@@ -7,6 +7,25 @@ using pl.elmetix;
 
 namespace pl.elmetix.eViewCore;
 
+public enum eViewUpdateStatus
+{
+	InvalidAppDir,
+	AccessDenied,
+	NoChecksMade,
+	Cancelled,
+	Failed,
+	NoRemoteFiles,
+	Completed,
+	ApplyStarted,
+}
+
+public enum eViewUpdateProgressKind
+{
+	UpdateNeeded,
+	OkSkipped,
+	Success,
+}
+
 /// <summary>
 /// Every callback may be left null. The init-only setters fix them once the object is built.
 /// </summary>

@@ -84,8 +84,8 @@ namespace pl.elmetix.eViewCore
                 };
             }
 
-            var runtimeState = eViewDotNetDetector.CaptureCurrentState();
-            var preferredPlatform = runtimeState.GetBestDotNetPlatform();
+            var runtimeState = eViewDotNetRuntime.Refresh();
+            var preferredPlatform = runtimeState.PreferredFutureUpdatePlatform;
             var requestedUpdateType = eViewUpdatePreference.Normalize(updateType);
 
             await LogAsync(
@@ -109,13 +109,15 @@ namespace pl.elmetix.eViewCore
             try
             {
                 var leaseResult = await eViewUpdateLease.TryAcquireAsync(
+                    GetMarkerPath(requestedUpdateType, preferredPlatform),
                     source,
-                    ElogPrefix,
+                    recentMarkerAge,
+                    callbacks,
                     cancellationToken);
 
                 // Losing the lease is reported as NoChecksMade rather than as an error. A blank
                 // lease message becomes "Update already running."
-                if (!leaseResult.Success || leaseResult.Lease is null)
+                if (leaseResult.Lease is null)
                 {
                     await LogAsync(callbacks, source, $"Single-instance lease race lost. Message: {leaseResult.Message ?? "(empty)"}");
                     return new eViewUpdateResult
@@ -170,7 +172,7 @@ namespace pl.elmetix.eViewCore
         /// </summary>
         public static string GetMarkerPath(int updateType, string platform)
         {
-            var normalized = eViewUpdatePreference.Normalize(updateType) == eViewUpdatePreference.BetaUpdateType;
+            var normalized = eViewUpdatePreference.Normalize(updateType) == eViewUpdatePreference.Beta;
             var fileName = string.Equals((platform ?? "").Trim(), "net9", StringComparison.OrdinalIgnoreCase)
                 ? normalized ? "eViewUpdate-beta-net9.tmp" : "eViewUpdate-net9.tmp"
                 : normalized ? "eViewUpdate-beta.tmp" : "eViewUpdate.tmp";
@@ -315,21 +317,21 @@ namespace pl.elmetix.eViewCore
                 // A Beta preference can become older after a normal release. Do not download or stage
                 // beta files to the app directory in that case; the app keeps the update intent and
                 // uses the normal package until a newer beta build is published.
-                if (requestedUpdateType == eViewUpdatePreference.BetaUpdateType)
+                if (requestedUpdateType == eViewUpdatePreference.Beta)
                 {
-                    var normalManifest = await apiClient.GetUpdateManifestAsync(appKind, eViewUpdatePreference.NormalUpdateType, selectedPlatform, cancellationToken);
-                    var betaVersion = ResolveManifestReleaseVersion(requestedManifest, appKind, eViewUpdatePreference.BetaUpdateType);
-                    var normalVersion = ResolveManifestReleaseVersion(normalManifest, appKind, eViewUpdatePreference.NormalUpdateType);
+                    var normalManifest = await apiClient.GetUpdateManifestAsync(appKind, eViewUpdatePreference.Normal, selectedPlatform, cancellationToken);
+                    var betaVersion = ResolveManifestReleaseVersion(requestedManifest, appKind, eViewUpdatePreference.Beta);
+                    var normalVersion = ResolveManifestReleaseVersion(normalManifest, appKind, eViewUpdatePreference.Normal);
                     if (IsStrictlyNewerVersion(normalVersion, betaVersion))
                     {
-                        selectedUpdateType = eViewUpdatePreference.NormalUpdateType;
+                        selectedUpdateType = eViewUpdatePreference.Normal;
                         manifest = normalManifest;
                         await LogAsync(callbacks, source, $"Normal channel is newer than beta. Using normal package while preserving the user's Beta preference. platform={selectedPlatform}, normalVersion={normalVersion}, betaVersion={betaVersion}");
                         NotifySummary(callbacks, $"Normal update {normalVersion} is newer than beta {betaVersion}. Using normal update.");
                     }
                     else
                     {
-                        selectedUpdateType = eViewUpdatePreference.BetaUpdateType;
+                        selectedUpdateType = eViewUpdatePreference.Beta;
                         manifest = requestedManifest;
                         await LogAsync(callbacks, source, $"Beta channel remains selected. platform={selectedPlatform}, normalVersion={normalVersion}, betaVersion={betaVersion}");
                     }
@@ -1199,7 +1201,7 @@ namespace pl.elmetix.eViewCore
             if (releaseFile is not null && !string.IsNullOrWhiteSpace(releaseFile.Version))
                 return releaseFile.Version.Trim();
 
-            var legacy = updateType == eViewUpdatePreference.BetaUpdateType
+            var legacy = updateType == eViewUpdatePreference.Beta
                 ? manifest.BetaVersion
                 : manifest.NormalVersion;
 
