@@ -38,8 +38,9 @@ static class MaxImage
         List<Bitmap> arMirror = new List<Bitmap>();
         for (int f = arBit.Length, i = 0; i < f; i++)
         {
-            // The flip runs on a copy so that the source samples stay unchanged.
-            Bitmap imageMir = new Bitmap(arBit[i]);
+            // The flip runs on a copy so that the source samples stay unchanged. Clone, as Mono's
+            // libgdiplus leaves a new Bitmap(image) copy unflipped.
+            Bitmap imageMir = (Bitmap)arBit[i].Clone();
             imageMir.RotateFlip(RotateFlipType.RotateNoneFlipX); //Отзеркалим
 
             int xCord = 0;
