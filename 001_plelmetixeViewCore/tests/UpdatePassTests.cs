@@ -92,11 +92,16 @@ public sealed class UpdatePassTests : IDisposable
     }
 
     [Fact]
-    public async Task MissingFolderAndStoppedServerAreReported()
+    public async Task MissingFolderApiErrorAndStoppedServerAreReported()
     {
         var missing = await PassAsync(folder: Path.Combine(appDir, "missing"));
         Assert.Equal(eViewUpdateStatus.InvalidAppDir, missing.Status);
         Assert.StartsWith("Original app directory not found:", missing.Message);
+
+        var unpublished = await PassAsync();
+        Assert.Equal(eViewUpdateStatus.Failed, unpublished.Status);
+        Assert.StartsWith("Update error: Update API error 404: not_found: No published manifest:", unpublished.Message);
+        File.Delete(eViewUpdateManager.GetMarkerPath(0, "net8"));
 
         server.Stop();
         var failed = await PassAsync();

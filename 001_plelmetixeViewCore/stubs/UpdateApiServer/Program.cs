@@ -7,7 +7,6 @@
 using System.Buffers.Binary;
 using System.Globalization;
 using System.Net;
-using System.Security.Cryptography;
 using System.Text.Json;
 using pl.elmetix.eViewCore;
 
@@ -100,11 +99,16 @@ public static class Program
             platform = "net8";
 
         var folder = Path.Combine(root, platform);
-        var manifest = ReadPublished(folder);
+        var path = Path.Combine(folder, "manifest.json");
+        if (!File.Exists(path))
+            throw new FileNotFoundException("No published manifest: " + path);
+
+        var manifest = JsonSerializer.Deserialize<EViewApiUpdateManifestResponse>(File.ReadAllText(path), JsonOptions)
+            ?? throw new InvalidDataException("Empty manifest: " + path);
         foreach (var file in manifest.Files)
         {
             var data = File.ReadAllBytes(Path.Combine(folder, Path.GetFileName(file.FileName)));
-            file.Sha256 = Convert.ToHexString(SHA256.HashData(data)).ToLowerInvariant();
+            file.Sha256 = UpdateIntegrity.Sha256Hex(data);
             file.Id = IdOf(file.Sha256);
             file.SizeBytes = data.Length;
         }
@@ -119,31 +123,15 @@ public static class Program
 
     private static byte[] Download(string root, long id, string sha256)
     {
-        foreach (var platform in Platforms)
+        foreach (var platform in Platforms.Where(p => Directory.Exists(Path.Combine(root, p))))
         {
-            var folder = Path.Combine(root, platform);
-            if (!Directory.Exists(folder))
-                continue;
-
-            foreach (var file in ReadPublished(folder).Files)
-            {
-                var data = File.ReadAllBytes(Path.Combine(folder, Path.GetFileName(file.FileName)));
-                var hash = Convert.ToHexString(SHA256.HashData(data)).ToLowerInvariant();
-                if (IdOf(hash) == id && string.Equals(hash, sha256, StringComparison.OrdinalIgnoreCase))
-                    return data;
-            }
+            var file = Manifest(root, platform, 0).Files
+                .FirstOrDefault(f => f.Id == id && string.Equals(f.Sha256, sha256, StringComparison.OrdinalIgnoreCase));
+            if (file is not null)
+                return File.ReadAllBytes(Path.Combine(root, platform, Path.GetFileName(file.FileName)));
         }
 
         throw new FileNotFoundException($"No update file with id {id} and sha256 {sha256}.");
-    }
-
-    private static EViewApiUpdateManifestResponse ReadPublished(string folder)
-    {
-        var path = Path.Combine(folder, "manifest.json");
-        if (!File.Exists(path))
-            throw new FileNotFoundException("No published manifest: " + path);
-        return JsonSerializer.Deserialize<EViewApiUpdateManifestResponse>(File.ReadAllText(path), JsonOptions)
-            ?? throw new InvalidDataException("Empty manifest: " + path);
     }
 
     /// <summary>
