@@ -16,7 +16,8 @@ public sealed class MachineState
 }
 
 /// <summary>
-/// Puts the given files back as they were when it was made: their content, or their absence.
+/// Puts the given files back as they were when it was made: their content, or their absence. Their
+/// folders are made if missing.
 /// </summary>
 internal sealed class KeptFiles : IDisposable
 {
@@ -25,7 +26,10 @@ internal sealed class KeptFiles : IDisposable
     public KeptFiles(params string[] paths)
     {
         foreach (var path in paths)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path)!);
             saved[path] = File.Exists(path) ? File.ReadAllBytes(path) : null;
+        }
     }
 
     public void Dispose()

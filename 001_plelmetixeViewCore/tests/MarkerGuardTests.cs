@@ -9,7 +9,6 @@ public sealed class MarkerGuardTests : IDisposable
     public MarkerGuardTests()
     {
         server.Publish("net8", UpdateServer.Entry("MyDeskViewer.exe", "2.0.0.0"));
-        Directory.CreateDirectory(eViewUpdateManager.MarkerDirectory);
     }
 
     public void Dispose()

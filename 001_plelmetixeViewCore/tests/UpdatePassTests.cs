@@ -6,17 +6,15 @@ public sealed class UpdatePassTests : IDisposable
     private readonly UpdateServer server = new();
     private readonly string appDir = Directory.CreateTempSubdirectory().FullName;
     private readonly List<string> log = new();
-    private readonly KeptFiles markers = new(
-        eViewUpdateManager.GetMarkerPath(0, "net8"),
-        eViewUpdateManager.GetMarkerPath(1, "net8"),
-        eViewUpdateManager.GetMarkerPath(0, "net9"),
-        eViewUpdateManager.GetMarkerPath(1, "net9"));
+    private static readonly string[] MarkerPaths = new[] { 0, 1 }
+        .SelectMany(updateType => new[] { "net8", "net9" }.Select(platform => eViewUpdateManager.GetMarkerPath(updateType, platform)))
+        .ToArray();
+    private readonly KeptFiles markers = new(MarkerPaths);
 
     public UpdatePassTests()
     {
-        foreach (var updateType in new[] { 0, 1 })
-            foreach (var platform in new[] { "net8", "net9" })
-                File.Delete(eViewUpdateManager.GetMarkerPath(updateType, platform));
+        foreach (var marker in MarkerPaths)
+            File.Delete(marker);
         File.WriteAllText(Path.Combine(appDir, "MyDeskViewer.exe"), "installed");
         File.WriteAllText(Path.Combine(appDir, "Unrelated.txt"), "kept");
     }

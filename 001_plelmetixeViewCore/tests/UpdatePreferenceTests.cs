@@ -14,7 +14,6 @@ public sealed class UpdatePreferenceTests : IDisposable
 
     public UpdatePreferenceTests()
     {
-        Directory.CreateDirectory(eViewUpdateManager.MarkerDirectory);
         File.Delete(eViewUpdatePreference.SettingsPath);
     }
 
