@@ -359,7 +359,7 @@ namespace pl.elmetix.eViewCore
             var parts = relativePath
                 .Replace('\\', '/')
                 .Split('/', StringSplitOptions.RemoveEmptyEntries)
-                .Where(x => x != "." && x != "..")
+                .Where(x => x.Trim() != "." && x.Trim() != "..")
                 .Select(x =>
                 {
                     var chars = x.Select(ch => invalid.Contains(ch) ? '_' : ch).ToArray();

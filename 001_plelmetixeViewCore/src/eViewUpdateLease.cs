@@ -81,11 +81,21 @@ namespace pl.elmetix.eViewCore
                     return new eViewUpdateLeaseAcquireResult { IsBusy = false, Message = recentMessage };
                 }
 
-                // Checked only after the age test so a cancelled call still closes the stream
-                // above; past this point the stream belongs to the lease.
+                // A cancelled call closes the stream before it throws; past this point the stream
+                // belongs to the lease, which is released if its first write fails.
+                if (cancellationToken.IsCancellationRequested)
+                    stream.Dispose();
                 cancellationToken.ThrowIfCancellationRequested();
                 var lease = new eViewUpdateLease(stream, markerPath, source);
-                await lease.TouchAsync("start", cancellationToken);
+                try
+                {
+                    await lease.TouchAsync("start", cancellationToken);
+                }
+                catch
+                {
+                    await lease.DisposeAsync();
+                    throw;
+                }
                 await LogLeaseAsync(callbacks, source, "Update marker acquired: path=" + markerPath + ", previousAge=" + (age == TimeSpan.MaxValue ? "missing" : age.TotalSeconds.ToString("F0", CultureInfo.InvariantCulture) + "s"));
                 return new eViewUpdateLeaseAcquireResult { Lease = lease, Message = "Update marker acquired." };
             }

@@ -93,21 +93,21 @@ namespace pl.elmetix.eViewCore
                 source,
                 $"Updater runtime detection. runningPlatform={runtimeState.RunningPlatform}, net9DesktopAvailable={runtimeState.Net9DesktopRuntimeAvailable}, desktopVersion={runtimeState.Net9DesktopRuntimeVersion}, preferredPlatform={preferredPlatform}, requestedUpdateType={requestedUpdateType} ({eViewUpdatePreference.Name(requestedUpdateType)})");
 
-            // Probes write access before taking the lease, so a process without rights returns
-            // AccessDenied without blocking a process that has them.
-            var writeProbe = await ProbeDirectoryWriteAccessAsync(normalizedAppDir, source, callbacks, cancellationToken);
-            if (!writeProbe.Success)
-            {
-                NotifySummary(callbacks, "Update skipped: no write access to app directory.");
-                return new eViewUpdateResult
-                {
-                    Status = eViewUpdateStatus.AccessDenied,
-                    Message = writeProbe.Message
-                };
-            }
-
             try
             {
+                // Probes write access before taking the lease, so a process without rights returns
+                // AccessDenied without blocking a process that has them.
+                var writeProbe = await ProbeDirectoryWriteAccessAsync(normalizedAppDir, source, callbacks, cancellationToken);
+                if (!writeProbe.Success)
+                {
+                    NotifySummary(callbacks, "Update skipped: no write access to app directory.");
+                    return new eViewUpdateResult
+                    {
+                        Status = eViewUpdateStatus.AccessDenied,
+                        Message = writeProbe.Message
+                    };
+                }
+
                 var leaseResult = await eViewUpdateLease.TryAcquireAsync(
                     GetMarkerPath(requestedUpdateType, preferredPlatform),
                     source,
@@ -251,6 +251,9 @@ namespace pl.elmetix.eViewCore
                 {
                 }
 
+                if (ex is OperationCanceledException)
+                    throw;
+
                 var message =
                     "Update skipped because this process cannot write to the application directory. " +
                     $"appDir={appDir}, process={Environment.ProcessPath}, user={Environment.UserName}, error={ex.Message}. " +
@@ -316,13 +319,15 @@ namespace pl.elmetix.eViewCore
 
                 // A Beta preference can become older after a normal release. Do not download or stage
                 // beta files to the app directory in that case; the app keeps the update intent and
-                // uses the normal package until a newer beta build is published.
+                // uses the normal package until a newer beta build is published. A normal manifest
+                // labelled with another platform than the beta one is never used.
                 if (requestedUpdateType == eViewUpdatePreference.Beta)
                 {
                     var normalManifest = await apiClient.GetUpdateManifestAsync(appKind, eViewUpdatePreference.Normal, selectedPlatform, cancellationToken);
                     var betaVersion = ResolveManifestReleaseVersion(requestedManifest, appKind, eViewUpdatePreference.Beta);
                     var normalVersion = ResolveManifestReleaseVersion(normalManifest, appKind, eViewUpdatePreference.Normal);
-                    if (IsStrictlyNewerVersion(normalVersion, betaVersion))
+                    if (string.Equals(normalManifest.Platform, requestedManifest.Platform, StringComparison.OrdinalIgnoreCase) &&
+                        IsStrictlyNewerVersion(normalVersion, betaVersion))
                     {
                         selectedUpdateType = eViewUpdatePreference.Normal;
                         manifest = normalManifest;
@@ -766,7 +771,7 @@ namespace pl.elmetix.eViewCore
                 CreateNoWindow = true
             };
 
-            Process.Start(psi);
+            Process.Start(psi)?.Dispose();
 
             elog.log(ElogPrefix, source, "Apply script process started.", false, "LaunchApplyScript");
         }
@@ -797,11 +802,12 @@ namespace pl.elmetix.eViewCore
             if (!File.Exists(localPath))
                 return true;
 
-            // Version numbers decide first when both parse: a lower remote version never updates,
-            // a higher one always does. Equal or unparsable versions fall through to the hash
-            // check.
+            // Version numbers decide first when both parse and the local file carries a version: a
+            // lower remote version never updates, a higher one always does. Equal or unparsable
+            // versions, and a local file without one (0.0.0.0), fall through to the hash check.
             if (TryGetVersionNumber(remote.Version, out var remoteVersion) &&
-                TryGetVersionNumber(localVersion, out var localVersionNumber))
+                TryGetVersionNumber(localVersion, out var localVersionNumber) &&
+                localVersionNumber != new Version(0, 0, 0, 0))
             {
                 if (remoteVersion < localVersionNumber)
                     return false;

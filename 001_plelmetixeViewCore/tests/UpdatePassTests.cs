@@ -87,6 +87,16 @@ public sealed class UpdatePassTests : IDisposable
         Assert.Equal(eViewUpdateStatus.NoRemoteFiles, result.Status);
         Assert.Contains(log, line => line.StartsWith("Normal channel is newer than beta. Using normal package while preserving the user's Beta preference. platform=net8, normalVersion=2.0.0.0, betaVersion=1.5.0.0"));
         Assert.Contains(log, line => line.Contains("requestedUpdateType=1, selectedUpdateType=0"));
+
+        // On NET9 the newer normal package exists only for NET8, so the NET9 beta stays selected.
+        server.Publish("net9", UpdateServer.Entry("MyDeskViewer.exe", "1.5.0.0", 1));
+        var dotnetRoot = EnvironmentValue.DesktopRuntimes("9.0.1");
+        using (new EnvironmentValue("DOTNET_ROOT", dotnetRoot))
+        using (new EnvironmentValue("DOTNET_ROOT_X64", null))
+            await PassAsync(updateType: 1);
+        Directory.Delete(dotnetRoot, true);
+
+        Assert.Contains(log, line => line.StartsWith("Beta channel remains selected. platform=net9, normalVersion=2.0.0.0, betaVersion=1.5.0.0"));
     }
 
     [Fact]

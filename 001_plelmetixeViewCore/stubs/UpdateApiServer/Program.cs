@@ -94,10 +94,25 @@ public static class Program
         if (!Platforms.Contains(platform))
             throw new ArgumentException("Unknown platform: " + platform);
 
-        // Without a net9 folder a net9 request gets the net8 content, labelled net8.
-        if (platform == "net9" && !Directory.Exists(Path.Combine(root, platform)))
+        // A net9 request gets the net8 content, labelled net8, when no net9 file of its update type
+        // is published.
+        if (platform == "net9" && (!Directory.Exists(Path.Combine(root, platform)) || !Published(root, platform).Files.Any(f => f.UpdateType == updateType)))
             platform = "net8";
 
+        var manifest = Published(root, platform);
+        manifest.Ok = true;
+        manifest.UpdateType = updateType;
+        manifest.Platform = platform;
+        manifest.ServerUtc = DateTime.UtcNow;
+        manifest.GenerationUtc = Directory.EnumerateFiles(Path.Combine(root, platform)).Max(File.GetLastWriteTimeUtc);
+        return manifest;
+    }
+
+    /// <summary>
+    /// The platform folder's manifest.json with each file's id, sha256 and size filled in.
+    /// </summary>
+    private static EViewApiUpdateManifestResponse Published(string root, string platform)
+    {
         var folder = Path.Combine(root, platform);
         var path = Path.Combine(folder, "manifest.json");
         if (!File.Exists(path))
@@ -112,12 +127,6 @@ public static class Program
             file.Id = IdOf(file.Sha256);
             file.SizeBytes = data.Length;
         }
-
-        manifest.Ok = true;
-        manifest.UpdateType = updateType;
-        manifest.Platform = platform;
-        manifest.ServerUtc = DateTime.UtcNow;
-        manifest.GenerationUtc = Directory.EnumerateFiles(folder).Max(File.GetLastWriteTimeUtc);
         return manifest;
     }
 
@@ -125,7 +134,7 @@ public static class Program
     {
         foreach (var platform in Platforms.Where(p => Directory.Exists(Path.Combine(root, p))))
         {
-            var file = Manifest(root, platform, 0).Files
+            var file = Published(root, platform).Files
                 .FirstOrDefault(f => f.Id == id && string.Equals(f.Sha256, sha256, StringComparison.OrdinalIgnoreCase));
             if (file is not null)
                 return File.ReadAllBytes(Path.Combine(root, platform, Path.GetFileName(file.FileName)));
