@@ -206,7 +206,7 @@ static class MaxBmp
         int byteLen = image_Stride / Return_Img.Width;
         byte[] image_Buffer = new byte[image_Stride * Return_Img.Height];
         Marshal.Copy(imageScan0, image_Buffer, 0, image_Buffer.Length);
-        BitmapData soyuzImgData = SoyuzImg.LockBits(new Rectangle(Point.Empty, SoyuzImg.Size), ImageLockMode.ReadOnly, SoyuzImg.PixelFormat);
+        BitmapData soyuzImgData = SoyuzImg.LockBits(new Rectangle(Point.Empty, SoyuzImg.Size), ImageLockMode.ReadOnly, Return_Img.PixelFormat);
         IntPtr soyuzImgScan0 = soyuzImgData.Scan0;
         int soyuz_image_Stride = soyuzImgData.Stride;
         byte[] SoyuzImg_Buffer = new byte[soyuz_image_Stride * SoyuzImg.Height];
@@ -224,8 +224,8 @@ static class MaxBmp
                     for (int i2 = 0; i2 < imageW; i2++)
                     {
                         int index = indexY + i2 * byteLen;
-                        // The same byte index is used in both buffers, so SoyuzImg must also be 32
-                        // bits per pixel; with equal width the strides then agree.
+                        // The same byte index is used in both buffers: SoyuzImg is locked in the
+                        // capture's 32bpp format, and with equal width the strides then agree.
                         if (pix_equals(image_Buffer[index], image_Buffer[index + 1], image_Buffer[index + 2], SoyuzImg_Buffer[index], SoyuzImg_Buffer[index + 1], SoyuzImg_Buffer[index + 2]))
                         {
                             lock (LockObject)

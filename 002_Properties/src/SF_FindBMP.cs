@@ -338,7 +338,7 @@ internal static class SF_FindBMP
         Marshal.Copy(imagePointer1, image_Buffer, 0, image_Buffer.Length);
 
 
-        BitmapData bitmapData2 = SoyuzImg.LockBits(new Rectangle(Point.Empty, SoyuzImg.Size), ImageLockMode.ReadOnly, SoyuzImg.PixelFormat);
+        BitmapData bitmapData2 = SoyuzImg.LockBits(new Rectangle(Point.Empty, SoyuzImg.Size), ImageLockMode.ReadOnly, T_BM.PixelFormat);
         IntPtr imagePointer2 = bitmapData2.Scan0;
         int loadStride = bitmapData2.Stride;
         byte[] SoyuzImg_Buffer = new byte[loadStride * SoyuzImg.Height];
@@ -354,8 +354,8 @@ internal static class SF_FindBMP
                     for (int j = 0; j < imageW; j++)
                     {
                         int offset = ofsetHeigh + j * byteLen;
-                        // The same offset indexes both buffers, so SoyuzImg must share the
-                        // capture's stride and 4-byte pixel layout.
+                        // The same offset indexes both buffers: SoyuzImg is locked in the
+                        // capture's format, so it shares its stride and 4-byte pixel layout.
                         if (pix_equals(image_Buffer[offset], image_Buffer[offset + 1], image_Buffer[offset + 2],
                                      SoyuzImg_Buffer[offset], SoyuzImg_Buffer[offset + 1], SoyuzImg_Buffer[offset + 2]))
                         {

@@ -15,6 +15,15 @@ namespace ElmeTix.Tests
             {
                 Assert.Equal('1', MaxBmp.Sravnenie(sample, new Point(260, 160)).Tag);
                 Assert.Null(MaxBmp.Sravnenie(sample, new Point(280, 160)).Tag);
+
+                // A 24-bit picture is compared pixel for pixel too.
+                Bitmap sample24 = new Bitmap(sample.Width, sample.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                using (Graphics g = Graphics.FromImage(sample24))
+                {
+                    g.DrawImageUnscaled(sample, Point.Empty);
+                }
+                Assert.Equal('1', MaxBmp.Sravnenie(sample24, new Point(260, 160)).Tag);
+                Assert.Equal('1', SF_FindBMP.Sravnenie(sample24, new Point(260, 160)).Tag);
             }
         }
 
