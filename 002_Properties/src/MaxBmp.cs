@@ -135,7 +135,7 @@ static class MaxBmp
         double distance = 0;
         Point[] point = new Point[numPoints];
         List<Point> SortedPoints = new List<Point>();
-        if (numPoints > 2)
+        if (numPoints > 1)
         {
             // The chain starts at the smallest Y; on equal Y the earliest point wins because the
             // test is strictly less.
@@ -382,6 +382,7 @@ static class MaxBmp
             }
         });
         bit2.UnlockBits(bitmapData);
+        bit2.Dispose();
         for (int i = 0; i < Bit_Length; i++)
         {
             // Each template must be unlocked before the next call, as LockBits on a bitmap that is
@@ -500,6 +501,7 @@ static class MaxBmp
             }
         });
         bit2.UnlockBits(bitmapData);
+        bit2.Dispose();
         for (int i = 0; i < Bit_Length; i++)
         {
             Bit[i].UnlockBits(loadData[i]);
@@ -658,6 +660,7 @@ static class MaxBmp
 
         });
         bit2.UnlockBits(bitmapData);
+        bit2.Dispose();
         for (int i = 0; i < Bit_Length; i++)
         {
             Bit[i].UnlockBits(loadData[i]);

@@ -137,13 +137,12 @@ static class MaxImage
                 arColors[b, 2] = new byte[sourceWidth, sourceHeight];
 
                 #region Исходные цвета изоброжения
-                BitmapData bitmapData1 = arBit[b].LockBits(new Rectangle(0, 0, sourceWidth, sourceHeight), ImageLockMode.ReadOnly, arBit[b].PixelFormat); //Получаем информацию об исходном изображении
+                BitmapData bitmapData1 = arBit[b].LockBits(new Rectangle(0, 0, sourceWidth, sourceHeight), ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb); //Получаем информацию об исходном изображении
 
                 IntPtr scan0 = bitmapData1.Scan0;
                 int sourceStride = bitmapData1.Stride;
-                // Derived from the stride, which can include row padding. Width 100 at 32 bpp has
-                // stride 400, giving 4; width 10 at 24 bpp has stride 32, which integer division
-                // turns into 3.
+                // Derived from the stride. The sample is locked at 32 bpp whatever its own format,
+                // so rows carry no padding and this gives 4.
                 int sourceBytePerPixel = sourceStride / sourceWidth;
 
                 byte[] sourceBytes = new byte[sourceStride * sourceHeight];
@@ -486,7 +485,7 @@ static class MaxImage
                         // adding.
                         lock (coordXY[pixRed, pixGreen, pixBlue])
                         {
-                            findedCount++;
+                            Interlocked.Increment(ref findedCount);
                             coordXY[pixRed, pixGreen, pixBlue].Add(new Point(x, y));
                         }
                     }
@@ -494,6 +493,8 @@ static class MaxImage
             });
 
             bitmapScreen.UnlockBits(bitmapData);
+            gr.Dispose();
+            bitmapScreen.Dispose();
 
             ret.Add("RGB_XY", coordXY);
             ret.Add("COUNT", findedCount);

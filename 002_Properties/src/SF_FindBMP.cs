@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 /// <summary>
@@ -50,11 +51,10 @@ internal static class SF_FindBMP
             arColors[imgNum, 1] = new int[width, heigh];
             arColors[imgNum, 2] = new int[width, heigh];
 
-            BitmapData data = arBit[imgNum].LockBits(new Rectangle(0, 0, width, heigh), ImageLockMode.ReadOnly, arBit[imgNum].PixelFormat);
+            BitmapData data = arBit[imgNum].LockBits(new Rectangle(0, 0, width, heigh), ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             int imageStride = data.Stride;
-            // Derived from stride. At 32bpp with 100 px width, 400 / 100 = 4. At 24bpp with 101 px
-            // width, the row is padded to 304 bytes and 304 / 101 = 3. B, G, R are read from the
-            // first three bytes, so each pixel needs at least three.
+            // Derived from stride. The picture is locked at 32bpp whatever its own format, so with
+            // 100 px width, 400 / 100 = 4. B, G, R are read from the first three bytes.
             int BytesPerPixel = imageStride / width;
             int WidthInBytes = data.Width * BytesPerPixel;
             unsafe
@@ -279,12 +279,12 @@ internal static class SF_FindBMP
                     colorB[coordX, y] = B;
                     if (arFirstPixels[R,G,B])
                     {
-                        if (coordXY[R, G, B] == null) { coordXY[R,G,B] = new List<Point>(); }
+                        if (coordXY[R, G, B] == null) { lock (coordXY) { if (coordXY[R, G, B] == null) { coordXY[R,G,B] = new List<Point>(); } } }
                         // Serialises adds to one colour's list from different rows. Point order
                         // inside a list depends on thread timing.
                         lock(coordXY[R, G, B])
                         {
-                            findedCount++;
+                            Interlocked.Increment(ref findedCount);
                             coordXY[R, G, B].Add(new Point(coordX, y));
 
 
@@ -298,6 +298,8 @@ internal static class SF_FindBMP
         }
           
         bitmap.UnlockBits(data);
+        graphics.Dispose();
+        bitmap.Dispose();
         Dictionary<string, Object> result = new Dictionary<string, Object>();
         result.Add("RGB_XY", coordXY);
         result.Add("XY_R", colorR);
@@ -542,6 +544,7 @@ internal static class SF_FindBMP
 
 
         T_BM.UnlockBits(bitmapData1);
+        T_BM.Dispose();
         
         for (int i = 0; i < Bit_Length; i++)
         {
@@ -697,6 +700,7 @@ internal static class SF_FindBMP
 
 
         T_BM.UnlockBits(bitmapData1);
+        T_BM.Dispose();
         for (int i = 0; i < Bit_Length; i++)
         {
             Bit[i].UnlockBits(arBitmapData[i]);
@@ -888,6 +892,7 @@ internal static class SF_FindBMP
 
 
         T_BM.UnlockBits(bitmapData1);
+        T_BM.Dispose();
         for (int i = 0; i < Bit_Length; i++)
         {
             Bit[i].UnlockBits(arBitmapData[i]);
