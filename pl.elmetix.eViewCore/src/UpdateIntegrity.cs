@@ -117,7 +117,7 @@ public static class UpdateIntegrity
                 return true;
 
             // Kompatybilność: stare wydania mogą mieć prawidłowy podpis v2 dokładnie tych samych metadanych.
-            return updateType == 0 && ec.VerifyData(CanonicalMetadata(channel, appKind, fileName, version, sizeBytes, sha256), sig, HashAlgorithmName.SHA256, DSASignatureFormat.IeeeP1363FixedFieldConcatenation);
+            return updateType == eViewUpdatePreference.Normal && ec.VerifyData(CanonicalMetadata(channel, appKind, fileName, version, sizeBytes, sha256), sig, HashAlgorithmName.SHA256, DSASignatureFormat.IeeeP1363FixedFieldConcatenation);
         }
         catch { return false; }
     }
@@ -138,7 +138,7 @@ public static class UpdateIntegrity
         updateType = eViewUpdatePreference.Normalize(updateType);
         // Type 0 is signed in v2 form, so the v2 verifier accepts it, and the v3 verifier accepts
         // it through its fallback.
-        if (updateType == 0)
+        if (updateType == eViewUpdatePreference.Normal)
             return SignMetadataBase64(privateKey, channel, appKind, fileName, version, sizeBytes, sha256);
 
         var sig = privateKey.SignData(

@@ -50,7 +50,7 @@ namespace pl.elmetix.eViewCore
             eViewUpdateCallbacks? callbacks = null,
             CancellationToken cancellationToken = default)
         {
-            return CheckAndApplyAsync(appDir, source, 0, callbacks, cancellationToken);
+            return CheckAndApplyAsync(appDir, source, eViewUpdatePreference.Normal, callbacks, cancellationToken);
         }
 
         public static Task<eViewUpdateResult> CheckAndApplyAsync(
@@ -172,10 +172,10 @@ namespace pl.elmetix.eViewCore
         /// </summary>
         public static string GetMarkerPath(int updateType, string platform)
         {
-            var normalized = eViewUpdatePreference.Normalize(updateType) == eViewUpdatePreference.Beta;
+            var isBeta = eViewUpdatePreference.Normalize(updateType) == eViewUpdatePreference.Beta;
             var fileName = string.Equals((platform ?? "").Trim(), "net9", StringComparison.OrdinalIgnoreCase)
-                ? normalized ? "eViewUpdate-beta-net9.tmp" : "eViewUpdate-net9.tmp"
-                : normalized ? "eViewUpdate-beta.tmp" : "eViewUpdate.tmp";
+                ? isBeta ? "eViewUpdate-beta-net9.tmp" : "eViewUpdate-net9.tmp"
+                : isBeta ? "eViewUpdate-beta.tmp" : "eViewUpdate.tmp";
             return Path.Combine(MarkerDirectory, fileName);
         }
 
@@ -342,10 +342,9 @@ namespace pl.elmetix.eViewCore
                     }
                 }
 
-                // Builds the candidate list from the chosen manifest. Md5 holds the manifest's
-                // SHA-256 hex despite its name, and a file is kept only when its UpdateType
-                // matches the selected channel and its signature verifies over channel, type,
-                // kind, name, version, size and hash together. A file that fails either test is
+                // Builds the candidate list from the chosen manifest. A file is kept only when its
+                // UpdateType matches the selected channel and its signature verifies over channel,
+                // type, kind, name, version, size and hash together. A file that fails either test is
                 // dropped silently, not reported.
                 remoteFiles = manifest.Files
                     .Select(x => new eViewRemoteUpdateFile
@@ -354,12 +353,12 @@ namespace pl.elmetix.eViewCore
                         Kind = x.AppKind,
                         FileName = x.FileName,
                         Version = x.Version,
-                        Md5 = x.Sha256,
+                        Sha256 = x.Sha256,
                         SizeBytes = x.SizeBytes,
                         Signature = x.Signature,
                         UpdateType = x.UpdateType
                     })
-                    .Where(x => x.UpdateType == selectedUpdateType && UpdateIntegrity.VerifySignatureBase64(x.Signature, UpdateChannel, selectedUpdateType, x.Kind, x.FileName, x.Version, x.SizeBytes, x.Md5))
+                    .Where(x => x.UpdateType == selectedUpdateType && UpdateIntegrity.VerifySignatureBase64(x.Signature, UpdateChannel, selectedUpdateType, x.Kind, x.FileName, x.Version, x.SizeBytes, x.Sha256))
                     .ToList();
 
                 allowedRemoteFiles = remoteFiles
@@ -417,20 +416,20 @@ namespace pl.elmetix.eViewCore
                 var localVersion = File.Exists(localPath)
                     ? GetLocalFileVersion(localPath)
                     : "missing";
-                var localMd5 = File.Exists(localPath)
-                    ? GetFileMd5(localPath)
+                var localSha256 = File.Exists(localPath)
+                    ? GetFileSha256(localPath)
                     : "missing";
 
                 var needsUpdate = IsUpdateNeeded(
                     localPath,
                     localVersion,
-                    localMd5,
+                    localSha256,
                     remote);
 
                 await LogAsync(
                     callbacks,
                     source,
-                    $"Check: [{remote.Kind}] {remote.FileName}, localVer={localVersion}, remoteVer={remote.Version}, localMd5={ShortMd5(localMd5)}, remoteMd5={ShortMd5(remote.Md5)}, update={needsUpdate}");
+                    $"Check: [{remote.Kind}] {remote.FileName}, localVer={localVersion}, remoteVer={remote.Version}, localMd5={ShortHash(localSha256)}, remoteMd5={ShortHash(remote.Sha256)}, update={needsUpdate}");
 
                 if (needsUpdate)
                     filesToUpdate.Add(remote);
@@ -577,8 +576,8 @@ namespace pl.elmetix.eViewCore
                 var localVersion = File.Exists(localPath)
                     ? GetLocalFileVersion(localPath)
                     : "missing";
-                var localMd5 = File.Exists(localPath)
-                    ? GetFileMd5(localPath)
+                var localSha256 = File.Exists(localPath)
+                    ? GetFileSha256(localPath)
                     : "missing";
 
                 result.Add(new eViewUpdateFileState
@@ -587,8 +586,8 @@ namespace pl.elmetix.eViewCore
                     FilePath = localPath,
                     LocalVersion = localVersion,
                     RemoteVersion = remote.Version,
-                    LocalMd5 = localMd5,
-                    RemoteMd5 = remote.Md5
+                    LocalMd5 = localSha256,
+                    RemoteMd5 = remote.Sha256
                 });
             }
 
@@ -620,7 +619,7 @@ namespace pl.elmetix.eViewCore
 
                 var authenticatedData = await apiClient.DownloadUpdateFileAsync(
                     remote.Id,
-                    remote.Md5,
+                    remote.Sha256,
                     cancellationToken);
                 await File.WriteAllBytesAsync(tmpPath, authenticatedData, cancellationToken);
 
@@ -629,23 +628,23 @@ namespace pl.elmetix.eViewCore
 
                 // An empty manifest hash skips the check. In practice such entries rarely get this
                 // far, because the signature covers the hash too.
-                if (!string.IsNullOrWhiteSpace(remote.Md5))
+                if (!string.IsNullOrWhiteSpace(remote.Sha256))
                 {
-                    var tmpMd5 = GetFileMd5(tmpPath);
+                    var tmpSha256 = GetFileSha256(tmpPath);
 
                     // Compares the hex strings in fixed time. The local hash is lower-case hex, so
                     // the manifest value has to be in a form this helper treats as equal.
-                    if (!UpdateIntegrity.FixedTimeEqualsHex(tmpMd5, remote.Md5))
+                    if (!UpdateIntegrity.FixedTimeEqualsHex(tmpSha256, remote.Sha256))
                     {
                         throw new InvalidDataException(
-                            $"Staged SHA-256 mismatch for {fileName}. manifest={remote.Md5}, TMP={tmpMd5}");
+                            $"Staged SHA-256 mismatch for {fileName}. manifest={remote.Sha256}, TMP={tmpSha256}");
                     }
                 }
 
                 await LogAsync(
                     callbacks,
                     source,
-                    $"Staged: [{remote.Kind}] {fileName}, sha256={ShortMd5(remote.Md5)}");
+                    $"Staged: [{remote.Kind}] {fileName}, sha256={ShortHash(remote.Sha256)}");
             }
         }
 
@@ -793,7 +792,7 @@ namespace pl.elmetix.eViewCore
         private static bool IsUpdateNeeded(
             string localPath,
             string localVersion,
-            string localMd5,
+            string localSha256,
             eViewRemoteUpdateFile? remote)
         {
             if (remote is null)
@@ -818,8 +817,8 @@ namespace pl.elmetix.eViewCore
 
             // With equal versions, a hash difference forces a reinstall. A local hash of "missing"
             // or "" never matches.
-            if (!string.IsNullOrWhiteSpace(remote.Md5))
-                return !UpdateIntegrity.FixedTimeEqualsHex(localMd5 ?? "", remote.Md5);
+            if (!string.IsNullOrWhiteSpace(remote.Sha256))
+                return !UpdateIntegrity.FixedTimeEqualsHex(localSha256 ?? "", remote.Sha256);
 
             return IsRemoteNewer(localVersion, remote.Version);
         }
@@ -1027,12 +1026,12 @@ namespace pl.elmetix.eViewCore
                 try
                 {
                     var info = new FileInfo(filePath);
-                    var md5 = info.Exists ? GetFileMd5(filePath) : "";
+                    var sha256 = info.Exists ? GetFileSha256(filePath) : "";
 
                     await LogAsync(
                         callbacks,
                         source,
-                        $"Cleanup deleting unrelated file: {fileName}, size={info.Length}, md5={ShortMd5(md5)}");
+                        $"Cleanup deleting unrelated file: {fileName}, size={info.Length}, md5={ShortHash(sha256)}");
 
                     File.Delete(filePath);
 
@@ -1110,7 +1109,7 @@ namespace pl.elmetix.eViewCore
             public string Kind { get; init; } = "app";
             public string FileName { get; init; } = "";
             public string Version { get; init; } = "0.0.0.0";
-            public string Md5 { get; init; } = "";
+            public string Sha256 { get; init; } = "";
             public string Signature { get; init; } = "";
             public long SizeBytes { get; init; }
             public int UpdateType { get; init; }
@@ -1120,7 +1119,7 @@ namespace pl.elmetix.eViewCore
         {
             public string FileName { get; init; } = "";
             public long SizeBytes { get; init; }
-            public string Md5 { get; init; } = "";
+            public string Sha256 { get; init; } = "";
         }
 
         private static List<eViewLocalFileState> BuildLocalFileSnapshot(string appDir)
@@ -1140,7 +1139,7 @@ namespace pl.elmetix.eViewCore
                     {
                         FileName = info.Name,
                         SizeBytes = info.Length,
-                        Md5 = GetFileMd5(filePath)
+                        Sha256 = GetFileSha256(filePath)
                     });
                 }
                 catch
@@ -1271,10 +1270,10 @@ namespace pl.elmetix.eViewCore
         }
 
         /// <summary>
-        /// Returns lower-case SHA-256 hex despite the name, or "" when the file cannot be read. An
+        /// Returns lower-case SHA-256 hex, or "" when the file cannot be read. An
         /// unreadable file therefore never matches a manifest hash.
         /// </summary>
-        private static string GetFileMd5(string filePath)
+        private static string GetFileSha256(string filePath)
         {
             try
             {
@@ -1288,7 +1287,7 @@ namespace pl.elmetix.eViewCore
             }
         }
 
-        private static string GetBytesMd5(byte[] data)
+        private static string GetBytesSha256(byte[] data)
         {
             try
             {
@@ -1301,15 +1300,15 @@ namespace pl.elmetix.eViewCore
             }
         }
 
-        private static string ShortMd5(string? md5)
+        private static string ShortHash(string? hash)
         {
-            if (string.IsNullOrWhiteSpace(md5))
+            if (string.IsNullOrWhiteSpace(hash))
                 return "";
 
-            md5 = md5.Trim();
+            hash = hash.Trim();
 
             // Log form only: the first 8 characters, or the whole string if it is shorter.
-            return md5.Length <= 8 ? md5 : md5.Substring(0, 8);
+            return hash.Length <= 8 ? hash : hash.Substring(0, 8);
         }
 
         /// <summary>

@@ -14,10 +14,10 @@ public static class eViewUpdateMarkerGuard
     private const string LogPrefix = "eViewUpdateMarkerGuard.cs";
     private const int NewerGenerationToleranceSeconds = 2;
 
-    public static string MarkerPath => eViewUpdateManager.GetMarkerPath(0);
+    public static string MarkerPath => eViewUpdateManager.GetMarkerPath(eViewUpdatePreference.Normal);
 
     public static Task<bool> ClearIfRemoteGenerationIsNewerAsync(string source, CancellationToken cancellationToken = default)
-        => ClearIfRemoteGenerationIsNewerAsync(source, 0, cancellationToken);
+        => ClearIfRemoteGenerationIsNewerAsync(source, eViewUpdatePreference.Normal, cancellationToken);
 
     public static async Task<bool> ClearIfRemoteGenerationIsNewerAsync(
         string source,
@@ -32,7 +32,7 @@ public static class eViewUpdateMarkerGuard
         updateType = eViewUpdatePreference.Normalize(updateType);
 
         var runtimeState = eViewDotNetRuntime.Refresh();
-        var preferredPlatform = runtimeState.Net9DesktopRuntimeAvailable ? "net9" : "net8";
+        var preferredPlatform = runtimeState.PreferredFutureUpdatePlatform;
         // With .NET 9 available both platform markers are checked, because either could block an
         // update.
         var platforms = preferredPlatform == "net9"
@@ -89,13 +89,13 @@ public static class eViewUpdateMarkerGuard
         var serverUtc = AsUtc(requestedManifest.ServerUtc);
         var generationUtc = AsUtc(requestedManifest.GenerationUtc);
 
-        // For type 1 the newer of the type 1 and type 0 builds counts, so a new normal build also
-        // clears a type 1 marker.
-        if (updateType == 1)
+        // For Beta the newer of the beta and normal builds counts, so a new normal build also
+        // clears a beta marker.
+        if (updateType == eViewUpdatePreference.Beta)
         {
             var normalManifest = await apiClient.GetUpdateManifestAsync(
                 "MyDeskViewer",
-                0,
+                eViewUpdatePreference.Normal,
                 platform,
                 cancellationToken);
 
