@@ -270,13 +270,13 @@ static class MaxBmp
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
         // Only the primary screen is captured, starting at its top-left corner.
-        Size abc = Screen.PrimaryScreen.Bounds.Size;
-        Bitmap bit2 = new Bitmap(abc.Width, abc.Height, PixelFormat.Format32bppArgb);
+        Size SSizeP = Screen.PrimaryScreen.Bounds.Size;
+        Bitmap bit2 = new Bitmap(SSizeP.Width, SSizeP.Height, PixelFormat.Format32bppArgb);
         using (Graphics g = Graphics.FromImage(bit2))
         {
-            g.CopyFromScreen(Point.Empty, Point.Empty, abc);
+            g.CopyFromScreen(Point.Empty, Point.Empty, SSizeP);
         }
         int MinW = 0, MinH = 0;
         for (int i = 0; i < Bit.Length; i++)
@@ -306,9 +306,9 @@ static class MaxBmp
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
             if (Bit[i].Tag != null)
-                loadTab[i] = Bit[i].Tag.ToString();
+                loadTag[i] = Bit[i].Tag.ToString();
             else
-                loadTab[i] = null;
+                loadTag[i] = null;
             // Templates are locked in the screen's 32bpp format, so one byteLen of 4 bytes per
             // pixel indexes both buffers, whatever the template's own format.
             loadData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, bit2.PixelFormat);
@@ -340,12 +340,12 @@ static class MaxBmp
                                 int stride = loadStride[i];
                                 for (int yy = 0; yy < height; ++yy)
                                 {
-                                    int bitmapIndexХ = image_Stride * (y + yy);
-                                    int loadIndexХ = stride * yy;
+                                    int bitmapIndexY = image_Stride * (y + yy);
+                                    int loadIndexY = stride * yy;
                                     for (int xx = 0; xx < width; ++xx)
                                     {
-                                        int bitmapIndex = bitmapIndexХ + (x + xx) * byteLen;
-                                        int loadIndex = loadIndexХ + xx * byteLen;
+                                        int bitmapIndex = bitmapIndexY + (x + xx) * byteLen;
+                                        int loadIndex = loadIndexY + xx * byteLen;
                                         if (pix_equals(image_Buffer[bitmapIndex], image_Buffer[bitmapIndex + 1], image_Buffer[bitmapIndex + 2], Bit_Buffer[i][loadIndex], Bit_Buffer[i][loadIndex + 1], Bit_Buffer[i][loadIndex + 2]))
                                             ++procent;
                                     }
@@ -364,7 +364,7 @@ static class MaxBmp
                                         // without a comma or with non-integer parts throws here,
                                         // the catch stops every worker, and the result holds only
                                         // what was found before.
-                                        out_Point = new Point(x + width / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[1] : "0"));
+                                        out_Point = new Point(x + width / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[1] : "0"));
                                         // Stop lets running workers finish their current step but
                                         // starts no new ranges.
                                         loopState.Stop();
@@ -408,7 +408,7 @@ static class MaxBmp
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
         Size SSizeP = Screen.PrimaryScreen.Bounds.Size;
         Bitmap bit2 = new Bitmap(SSizeP.Width, SSizeP.Height, PixelFormat.Format32bppArgb);
         using (Graphics g = Graphics.FromImage(bit2))
@@ -439,9 +439,9 @@ static class MaxBmp
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
             if (Bit[i].Tag != null)
-                loadTab[i] = Bit[i].Tag.ToString();
+                loadTag[i] = Bit[i].Tag.ToString();
             else
-                loadTab[i] = null;
+                loadTag[i] = null;
             loadData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, bit2.PixelFormat);
             loadStride[i] = loadData[i].Stride;
             Bit_Buffer[i] = new byte[loadData[i].Stride * Bit[i].Height];
@@ -468,12 +468,12 @@ static class MaxBmp
                                 int stride = loadStride[i];
                                 for (int yy = 0; yy < height; ++yy)
                                 {
-                                    int bitmapIndexХ = image_Stride * (y + yy);
-                                    int loadIndexХ = stride * yy;
+                                    int bitmapIndexY = image_Stride * (y + yy);
+                                    int loadIndexY = stride * yy;
                                     for (int xx = 0; xx < width; ++xx)
                                     {
-                                        int bitmapIndex = bitmapIndexХ + (x + xx) * byteLen;
-                                        int loadIndex = loadIndexХ + xx * byteLen;
+                                        int bitmapIndex = bitmapIndexY + (x + xx) * byteLen;
+                                        int loadIndex = loadIndexY + xx * byteLen;
                                         if (pix_equals(image_Buffer[bitmapIndex], image_Buffer[bitmapIndex + 1], image_Buffer[bitmapIndex + 2], Bit_Buffer[i][loadIndex], Bit_Buffer[i][loadIndex + 1], Bit_Buffer[i][loadIndex + 2]))
                                             ++procent;
                                     }
@@ -487,7 +487,7 @@ static class MaxBmp
                                         // object on screen may yield several close points;
                                         // VectorFilter can merge them. The list order depends on
                                         // thread timing.
-                                        point_mass.Add(new Point(x + width / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[1] : "0")));
+                                        point_mass.Add(new Point(x + width / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[1] : "0")));
                                     }
                                 }
                             }
@@ -525,7 +525,7 @@ static class MaxBmp
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
         Size SSizeP = Screen.PrimaryScreen.Bounds.Size;
         Bitmap bit2 = new Bitmap(SSizeP.Width, SSizeP.Height, PixelFormat.Format32bppArgb);
         using (Graphics g = Graphics.FromImage(bit2))
@@ -556,9 +556,9 @@ static class MaxBmp
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
             if (Bit[i].Tag != null)
-                loadTab[i] = Bit[i].Tag.ToString();
+                loadTag[i] = Bit[i].Tag.ToString();
             else
-                loadTab[i] = null;
+                loadTag[i] = null;
             loadData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, bit2.PixelFormat);
             loadStride[i] = loadData[i].Stride;
             Bit_Buffer[i] = new byte[loadData[i].Stride * Bit[i].Height];
@@ -597,18 +597,18 @@ static class MaxBmp
                                 int breakR = (100 - proc) * height * width / 100;
                                 for (int yy = 0; yy < height & !breakDX; ++yy)
                                 {
-                                    int bitmapIndexХ = image_Stride * (y + yy);
-                                    int loadIndexХ = stride * yy;
+                                    int bitmapIndexY = image_Stride * (y + yy);
+                                    int loadIndexY = stride * yy;
                                     for (int xx = 0; xx < width & !breakDX; ++xx)
                                     {
-                                        int IndexTrue = bitmapIndexХ + (x + xx) * byteLen; //AB
+                                        int IndexTrue = bitmapIndexY + (x + xx) * byteLen; //AB
                                         // The mirrored pass reads the screen leftwards from x
                                         // while reading the template rightwards, so the template
                                         // and its left-right mirror image are tested in one sweep.
                                         // Both share pixel (0,0) at x, which is why one anchor
                                         // test serves both.
-                                        int IndexFalse = bitmapIndexХ + (x - xx) * byteLen; //AB
-                                        int loadIndex = loadIndexХ + xx * byteLen;
+                                        int IndexFalse = bitmapIndexY + (x - xx) * byteLen; //AB
+                                        int loadIndex = loadIndexY + xx * byteLen;
                                         if (!pix_equals(image_Buffer[IndexTrue], image_Buffer[IndexTrue + 1], image_Buffer[IndexTrue + 2], Bit_Buffer[i][loadIndex], Bit_Buffer[i][loadIndex + 1], Bit_Buffer[i][loadIndex + 2]))
                                             ++procentTrue;
                                         if (!pix_equals(image_Buffer[IndexFalse], image_Buffer[IndexFalse + 1], image_Buffer[IndexFalse + 2], Bit_Buffer[i][loadIndex], Bit_Buffer[i][loadIndex + 1], Bit_Buffer[i][loadIndex + 2]))
@@ -636,7 +636,7 @@ static class MaxBmp
                                     if (procentTrue < procentFalse)
                                         lock (LockObject)
                                         {
-                                            point_mass.Add(new Point(x + width / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[1] : "0")));
+                                            point_mass.Add(new Point(x + width / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[1] : "0")));
                                         }
                                     else
                                         lock (LockObject)
@@ -644,7 +644,7 @@ static class MaxBmp
                                             // For a mirrored hit the centre lies to the left of x,
                                             // and the Tag X offset is mirrored as well; the Y
                                             // offset is unchanged.
-                                            point_mass.Add(new Point(x - width / 2 - Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTab[i] != null) ? loadTab[i].Split(',')[1] : "0")));
+                                            point_mass.Add(new Point(x - width / 2 - Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[0] : "0"), y + height / 2 + Convert.ToInt32((loadTag[i] != null) ? loadTag[i].Split(',')[1] : "0")));
                                         }
                                 }
 

@@ -35,7 +35,7 @@ internal static class SF_FindBMP
         time.Start();
         List<Point> result = new List<Point>();
         int arCount = arBit.Length;
-        int[][] arDataHeigh = new int[arCount][];
+        int[][] arShift = new int[arCount][];
         // 256³ flags (16,777,216 bools), shared by all pictures. A colour already claimed by an
         // earlier picture is not added again to a later picture's list.
         bool[,,] first_pixels = new bool[256, 256, 256];
@@ -84,26 +84,25 @@ internal static class SF_FindBMP
 
             temp_color[imgNum] = new List<Color>();
 
-            const int _255 = 255;
             // Candidate range is the top-left pixel ±nInterval, clamped to 0..255. With nInterval
             // 5: R 3 gives 0..8, R 253 gives 248..255, R 100 gives 95..105. The range is
             // inclusive, so a channel exactly nInterval away still becomes a start point, though
             // compare would reject it.
-            int _roundtripsInterval_255 = _255 - nInterval;
+            int nMax = 255 - nInterval;
             int R_ = arColors[imgNum, 0][0, 0];
-            int R__MIN = R_ <= nInterval ? 0 : R_ - nInterval;
-            int R__MAX = R_ >= _roundtripsInterval_255 ? _255 : R_ + nInterval;
-            for (int R = R__MIN; R <= R__MAX; R++)
+            int nMinR = R_ <= nInterval ? 0 : R_ - nInterval;
+            int nMaxR = R_ >= nMax ? 255 : R_ + nInterval;
+            for (int R = nMinR; R <= nMaxR; R++)
             {
                 int G_ = arColors[imgNum, 1][0, 0];
-                int G__MIN = G_ <= nInterval ? 0 : G_ - nInterval;
-                int G__MAX = G_ >= _roundtripsInterval_255 ? _255 : G_ + nInterval;
-                for (int G = G__MIN; G <= G__MAX; G++)
+                int nMinG = G_ <= nInterval ? 0 : G_ - nInterval;
+                int nMaxG = G_ >= nMax ? 255 : G_ + nInterval;
+                for (int G = nMinG; G <= nMaxG; G++)
                 {
                     int B_ = arColors[imgNum, 2][0, 0];
-                    int B__MIN = B_ <= nInterval ? 0 : B_ - nInterval;
-                    int B__MAX = B_ >= _roundtripsInterval_255 ? _255 : B_ + nInterval;
-                    for (int B = B__MIN; B <= B__MAX; B++)
+                    int nMinB = B_ <= nInterval ? 0 : B_ - nInterval;
+                    int nMaxB = B_ >= nMax ? 255 : B_ + nInterval;
+                    for (int B = nMinB; B <= nMaxB; B++)
                     {
                         if (first_pixels[R, G, B] == false)
                         {
@@ -114,13 +113,13 @@ internal static class SF_FindBMP
 
                 }
             }
-            arDataHeigh[imgNum] = new int[2];
+            arShift[imgNum] = new int[2];
             // Tag such as "12,-4" yields 12 and -4. It is parsed only when the comma is not the
             // first character, and Convert.ToInt32 throws on non-numeric parts.
             if (arBit[imgNum].Tag != null && arBit[imgNum].Tag.ToString().IndexOf(",")>0)
             {
-                arDataHeigh[imgNum][0] = Convert.ToInt32(arBit[imgNum].Tag.ToString().Split(',')[0]);
-                arDataHeigh[imgNum][1] = Convert.ToInt32(arBit[imgNum].Tag.ToString().Split(',')[1]);
+                arShift[imgNum][0] = Convert.ToInt32(arBit[imgNum].Tag.ToString().Split(',')[0]);
+                arShift[imgNum][1] = Convert.ToInt32(arBit[imgNum].Tag.ToString().Split(',')[1]);
             }
         }
 
@@ -409,7 +408,7 @@ internal static class SF_FindBMP
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
 
         Size size = Screen.PrimaryScreen.Bounds.Size;
         Bitmap T_BM = new Bitmap(size.Width, size.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
@@ -452,7 +451,7 @@ internal static class SF_FindBMP
         {
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
-            loadTab[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
+            loadTag[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
             // Pictures are read in the capture's 32bpp ARGB format, so byteLen and the capture's
             // offsets also apply to the picture buffers.
             arBitmapData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, T_BM.PixelFormat);
@@ -515,7 +514,7 @@ internal static class SF_FindBMP
                                         // Reports the centre of the match plus Tag "dx,dy": j 100
                                         // with width 31 gives x 115 before dx. A Tag without a
                                         // comma throws here, and the catch then stops the loop.
-                                        out_Point = new Point(j + bitmapW / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[1] : "0"));
+                                        out_Point = new Point(j + bitmapW / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[1] : "0"));
                                         loopState.Stop();
                                     }
                                 }
@@ -579,7 +578,7 @@ internal static class SF_FindBMP
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
 
         Size size = Screen.PrimaryScreen.Bounds.Size;
         Bitmap T_BM = new Bitmap(size.Width, size.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
@@ -619,7 +618,7 @@ internal static class SF_FindBMP
         {
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
-            loadTab[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
+            loadTag[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
             arBitmapData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, T_BM.PixelFormat);
             loadStride[i] = arBitmapData[i].Stride;
             Bit_Buffer[i] = new byte[arBitmapData[i].Stride * Bit[i].Height];
@@ -672,7 +671,7 @@ internal static class SF_FindBMP
                                 {
                                     lock (LockObject)
                                     {
-                                        point_mass.Add(new Point(j + bitmapW / 2 + Convert.ToInt32(loadTab[h]!=null?loadTab[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[1] : "0")));
+                                        point_mass.Add(new Point(j + bitmapW / 2 + Convert.ToInt32(loadTag[h]!=null?loadTag[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[1] : "0")));
                                     }
                                 }
                             }
@@ -726,7 +725,7 @@ internal static class SF_FindBMP
         int[] loadStride = new int[Bit_Length];
         int[] loadWidth = new int[Bit_Length];
         int[] loadHeight = new int[Bit_Length];
-        string[] loadTab = new string[Bit.Length];
+        string[] loadTag = new string[Bit.Length];
 
         Size size = Screen.PrimaryScreen.Bounds.Size;
         Bitmap T_BM = new Bitmap(size.Width, size.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
@@ -768,7 +767,7 @@ internal static class SF_FindBMP
         {
             loadWidth[i] = Bit[i].Width;
             loadHeight[i] = Bit[i].Height;
-            loadTab[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
+            loadTag[i] = Bit[i].Tag != null ? Bit[i].Tag.ToString() : null;
             arBitmapData[i] = Bit[i].LockBits(new Rectangle(Point.Empty, Bit[i].Size), ImageLockMode.ReadOnly, T_BM.PixelFormat);
             loadStride[i] = arBitmapData[i].Stride;
             Bit_Buffer[i] = new byte[arBitmapData[i].Stride * Bit[i].Height];
@@ -791,17 +790,17 @@ internal static class SF_FindBMP
                             if (pix_equals(image_Buffer[offset], image_Buffer[offset + 1], image_Buffer[offset + 2],
                                        Bit_Buffer[h][0], Bit_Buffer[h][1], Bit_Buffer[h][2]))
                             {
-                                // Despite the names, these count mismatches: finded_left for the
-                                // normal orientation, finded_right for the mirrored one.
-                                int finded_left = 0;
-                                int finded_right = 0;
+                                // Mismatch counts: errorCount_left for the normal orientation,
+                                // errorCount_right for the mirrored one.
+                                int errorCount_left = 0;
+                                int errorCount_right = 0;
                                 bool End = false;
                                 int bitmapW = loadWidth[h];
                                 int bitmapH = loadHeight[h];
                                 int loadStrideCurrent = loadStride[h];
                                 // Mismatches allowed per orientation. For example, proc 90 and a
                                 // 20×10 picture give 10 * 200 / 100 = 20.
-                                var logT_ = (100 - proc) * bitmapH * bitmapW / 100;
+                                var procent_finderr = (100 - proc) * bitmapH * bitmapW / 100;
                                 for (int beginY = 0; beginY < bitmapH && !End; beginY++)
                                 {
 
@@ -816,27 +815,27 @@ internal static class SF_FindBMP
                                         if (!pix_equals(image_Buffer[offsetLoad], image_Buffer[offsetLoad + 1], image_Buffer[offsetLoad + 2],
                                            Bit_Buffer[h][offsetLoad_Image], Bit_Buffer[h][offsetLoad_Image + 1], Bit_Buffer[h][offsetLoad_Image + 2]))
                                         {
-                                            finded_left++;
+                                            errorCount_left++;
                                         }
                                         if (!pix_equals(image_Buffer[offsetLoad2], image_Buffer[offsetLoad2 + 1], image_Buffer[offsetLoad2 + 2],
                                            Bit_Buffer[h][offsetLoad_Image], Bit_Buffer[h][offsetLoad_Image + 1], Bit_Buffer[h][offsetLoad_Image + 2]))
                                         {
-                                            finded_right++;
+                                            errorCount_right++;
                                         }
 
                                         // Stops early once the better orientation (fewer
                                         // mismatches) exceeds the allowance, because then both
                                         // have failed.
-                                        if (finded_left < finded_right)
+                                        if (errorCount_left < errorCount_right)
                                         {
-                                            if (finded_left > logT_)
+                                            if (errorCount_left > procent_finderr)
                                             {
                                                 End = true;
                                             }
                                         }
                                         else
                                         {
-                                            if (finded_right > logT_)
+                                            if (errorCount_right > procent_finderr)
                                             {
                                                 End = true;
                                             }
@@ -852,18 +851,18 @@ internal static class SF_FindBMP
                                     // The orientation with fewer mismatches wins, and a tie goes
                                     // to the mirrored one. A mirrored hit reports its centre to
                                     // the left of j and subtracts the Tag's x offset.
-                                    if (finded_left < finded_right)
+                                    if (errorCount_left < errorCount_right)
                                     {
                                         lock (LockObject)
                                         {
-                                            point_mass.Add(new Point(j + bitmapW / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[1] : "0")));
+                                            point_mass.Add(new Point(j + bitmapW / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[1] : "0")));
                                         }
                                     }
                                     else
                                     {
                                         lock (LockObject)
                                         {
-                                            point_mass.Add(new Point(j - bitmapW / 2 - Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTab[h] != null ? loadTab[h].Split(',')[1] : "0")));
+                                            point_mass.Add(new Point(j - bitmapW / 2 - Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[0] : "0"), i + bitmapH / 2 + Convert.ToInt32(loadTag[h] != null ? loadTag[h].Split(',')[1] : "0")));
                                         }
                                     }
                                 }
