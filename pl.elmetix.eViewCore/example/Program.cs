@@ -19,7 +19,7 @@ var callbacks = new eViewUpdateCallbacks
     },
     SummaryChanged = text => Console.WriteLine("summary: " + text),
 };
-var updateType = args.Length > 2 ? int.Parse(args[2], CultureInfo.InvariantCulture) : 0;
+var updateType = args.Length > 2 ? int.Parse(args[2], CultureInfo.InvariantCulture) : eViewUpdatePreference.Normal;
 
 var result = await eViewUpdateManager.CheckAndApplyAsync(args[1], "UpdateExample", updateType, callbacks);
 Console.WriteLine($"{result.Status}: {result.Message}");
